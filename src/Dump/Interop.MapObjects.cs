@@ -116,6 +116,20 @@ namespace MapObjects
         [DispId(-552)]
         [PreserveSig]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DMapEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DMapEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DMapEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DMapEvents_DrawingCanceledEventHandler DrawingCanceled;
+        public virtual extern event _DMapEvents_BeforeLayerDrawEventHandler BeforeLayerDraw;
+        public virtual extern event _DMapEvents_AfterLayerDrawEventHandler AfterLayerDraw;
+        public virtual extern event _DMapEvents_AfterTrackingLayerDrawEventHandler AfterTrackingLayerDraw;
+        public virtual extern event _DMapEvents_BeforeTrackingLayerDrawEventHandler BeforeTrackingLayerDraw;
+        public virtual extern event _DMapEvents_ClickEventHandler Click;
+        public virtual extern event _DMapEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DMapEvents_DropFilesEventHandler DropFiles;
+        public virtual extern event _DMapEvents_DragFilesEventHandler DragFiles;
+        public virtual extern event _DMapEvents_DrawErrorEventHandler DrawError;
     }
 
     [Guid("D5B545C1-FDC3-11CE-BABB-444553540000")]
