@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using MapObjects;
 using Xunit;
@@ -12,11 +14,12 @@ namespace Interop.MapObjects.Tests
         public void EachCoClassInterfaceJoinsItsComClassAndTheGuidOfTheInterfaceItExtends()
         {
             Type[] types = typeof(MapClass).Assembly.GetTypes();
-            Type[] coClassInterfaces = types.Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)).ToArray();
+            var joinedClasses = new List<Type>();
 
-            foreach (Type coClassInterface in coClassInterfaces)
+            foreach (Type coClassInterface in types.Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)))
             {
-                Type coClass = coClassInterface.GetCustomAttributes(typeof(CoClassAttribute), false).Cast<CoClassAttribute>().Single().CoClass;
+                Type coClass = coClassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
+                joinedClasses.Add(coClass);
                 Assert.True(coClass.IsClass && coClass.IsImport, coClass.Name + " is no ComImport class");
                 Assert.True(coClassInterface.IsAssignableFrom(coClass), coClass.Name + " does not implement " + coClassInterface.Name);
 
@@ -26,8 +29,7 @@ namespace Interop.MapObjects.Tests
             }
 
             Type[] comClasses = types.Where(t => t.IsClass && t.IsImport).OrderBy(t => t.Name).ToArray();
-            Type[] joinedClasses = coClassInterfaces.Select(i => i.GetCustomAttributes(typeof(CoClassAttribute), false).Cast<CoClassAttribute>().Single().CoClass).OrderBy(t => t.Name).ToArray();
-            Assert.Equal(comClasses, joinedClasses);
+            Assert.Equal(comClasses, joinedClasses.OrderBy(t => t.Name));
         }
     }
 }
