@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MapObjects;
 using MapObjects.Stubs;
@@ -118,6 +119,23 @@ namespace Interop.MapObjects.Tests
             events.Click += () => received.Add("Click again");
             control.Raise(map => map.Click());
             Assert.Equal(new[] { "Click again" }, received);
+        }
+
+        [Fact]
+        public void AProviderCollectedUndisposedUnadvisesItsSinks()
+        {
+            AddClickHandlerToAProviderLeftBehind();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Equal(0, control.SinkCount);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddClickHandlerToAProviderLeftBehind()
+        {
+            CreateEvents().Click += () => { };
+            Assert.Equal(1, control.SinkCount);
         }
     }
 }

@@ -85,7 +85,12 @@ namespace MapObjects
             remove { remove_DrawError(value); }
         }
 
-        public void Finalize()
+        ~_DMapEvents_EventProvider()
+        {
+            UnadviseAll();
+        }
+
+        private void UnadviseAll()
         {
             Monitor.Enter(this);
             try

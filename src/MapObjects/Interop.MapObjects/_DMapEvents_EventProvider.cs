@@ -665,7 +665,7 @@ namespace MapObjects
 
         public void Dispose()
         {
-            Finalize();
+            UnadviseAll();
             GC.SuppressFinalize(this);
         }
     }
