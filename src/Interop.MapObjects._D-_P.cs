@@ -55,7 +55,7 @@ namespace MapObjects
     }
 
     [System.Reflection.DefaultMemberAttribute("_Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("7F304B80-0330-11CF-8D7E-0800096E6491")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -75,7 +75,7 @@ namespace MapObjects
     }
 
     [System.Reflection.DefaultMemberAttribute("_Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("AC1AF5E5-EED3-11CE-8D6E-0800096E6491")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -94,7 +94,7 @@ namespace MapObjects
         public virtual extern object _Item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("364E5DC3-4123-11CF-8682-00805F7CED21")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -111,7 +111,7 @@ namespace MapObjects
     }
 
     [System.Reflection.DefaultMemberAttribute("_Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("AB29FD81-F195-11CE-B3AC-88C801C10000")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -214,7 +214,7 @@ namespace MapObjects
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("9924A732-E642-11CF-976C-00805F7C9CD7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("_Item")]
     public class _PartsClass : Parts, _Parts
