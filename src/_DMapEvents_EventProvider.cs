@@ -14,10 +14,8 @@ namespace MapObjects
 
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
-            Guid tmpGuid = new Guid(new byte[] { 0xe2, 0x28, 0x32, 0xcb, 0x8b, 0xf7, 0xce, 0x11, 0xb3, 0xac, 0x88, 0xc8, 0x01, 0xc1, 0x00, 0x00 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            Guid eventsInterfaceId = typeof(_DMapEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -32,9 +30,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -81,9 +77,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -130,9 +124,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -179,9 +171,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DrawingCanceledDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -228,9 +218,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_BeforeLayerDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -277,9 +265,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_AfterLayerDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -326,9 +312,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_AfterTrackingLayerDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -375,9 +359,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_BeforeTrackingLayerDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -424,9 +406,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -473,9 +453,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -522,9 +500,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DropFilesDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -571,9 +547,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DragFilesDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -620,9 +594,7 @@ namespace MapObjects
                 }
 
                 _DMapEvents_SinkHelper tempSinkHelper = new _DMapEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out cookie);
-                tempSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_DrawErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
