@@ -21,33 +21,33 @@ namespace MapObjects
         public _DMapEvents_DrawErrorEventHandler m_DrawErrorDelegate;
         public int m_dwCookie;
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
 
                 return;
             }
 
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, x, y);
 
                 return;
             }
 
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Shift, x, y);
 
                 return;
             }
@@ -65,44 +65,44 @@ namespace MapObjects
 
         }
 
-        public void BeforeLayerDraw(short a, int b)
+        public void BeforeLayerDraw(short index, int hDC)
         {
             if (m_BeforeLayerDrawDelegate != null)
             {
-                m_BeforeLayerDrawDelegate(a, b);
+                m_BeforeLayerDrawDelegate(index, hDC);
 
                 return;
             }
 
         }
 
-        public void AfterLayerDraw(short a, bool b, int c)
+        public void AfterLayerDraw(short index, bool canceled, int hDC)
         {
             if (m_AfterLayerDrawDelegate != null)
             {
-                m_AfterLayerDrawDelegate(a, b, c);
+                m_AfterLayerDrawDelegate(index, canceled, hDC);
 
                 return;
             }
 
         }
 
-        public void AfterTrackingLayerDraw(int a)
+        public void AfterTrackingLayerDraw(int hDC)
         {
             if (m_AfterTrackingLayerDrawDelegate != null)
             {
-                m_AfterTrackingLayerDrawDelegate(a);
+                m_AfterTrackingLayerDrawDelegate(hDC);
 
                 return;
             }
 
         }
 
-        public void BeforeTrackingLayerDraw(int a)
+        public void BeforeTrackingLayerDraw(int hDC)
         {
             if (m_BeforeTrackingLayerDrawDelegate != null)
             {
-                m_BeforeTrackingLayerDrawDelegate(a);
+                m_BeforeTrackingLayerDrawDelegate(hDC);
 
                 return;
             }
@@ -131,33 +131,33 @@ namespace MapObjects
 
         }
 
-        public void DropFiles(object a, int b, int c)
+        public void DropFiles(object fileNames, int x, int y)
         {
             if (m_DropFilesDelegate != null)
             {
-                m_DropFilesDelegate(a, b, c);
+                m_DropFilesDelegate(fileNames, x, y);
 
                 return;
             }
 
         }
 
-        public void DragFiles(object a, int b, int c, short d, ref bool e)
+        public void DragFiles(object fileNames, int x, int y, short state, ref bool dropValid)
         {
             if (m_DragFilesDelegate != null)
             {
-                m_DragFilesDelegate(a, b, c, d, ref e);
+                m_DragFilesDelegate(fileNames, x, y, state, ref dropValid);
 
                 return;
             }
 
         }
 
-        public void DrawError(short a)
+        public void DrawError(short index)
         {
             if (m_DrawErrorDelegate != null)
             {
-                m_DrawErrorDelegate(a);
+                m_DrawErrorDelegate(index);
 
                 return;
             }
