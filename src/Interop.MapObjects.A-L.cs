@@ -58,7 +58,7 @@ namespace MapObjects {
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void RampColors([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_COLOR")] uint startColor, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_COLOR")] uint endColor);
+        public virtual extern void RampColors([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint startColor, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint endColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -85,7 +85,7 @@ namespace MapObjects
         [DispId(24)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void OutputMap([ComAliasName("StdType.OLE_HANDLE")]int hDC);
+        public virtual extern void OutputMap([ComAliasName("stdole.OLE_HANDLE")]int hDC);
 
         [PreserveSig]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

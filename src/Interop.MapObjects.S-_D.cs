@@ -108,7 +108,7 @@ namespace MapObjects
 		[DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
 		void set_Symbol([In] short index, [MarshalAs(UnmanagedType.Interface), In] Symbol p1);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
-		void RampColors([In, ComAliasName("StdType.OLE_COLOR")] uint startColor, [ComAliasName("StdType.OLE_COLOR"), In] uint endColor);
+		void RampColors([In, ComAliasName("stdole.OLE_COLOR")] uint startColor, [ComAliasName("stdole.OLE_COLOR"), In] uint endColor);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
 		void SizeSymbols([In] short startSize, [In] short endSize);
 	}
@@ -147,7 +147,7 @@ namespace MapObjects
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Polygon TrackPolygon();
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(24)]
-		void OutputMap([In, ComAliasName("StdType.OLE_HANDLE")] int hDC);
+		void OutputMap([In, ComAliasName("stdole.OLE_HANDLE")] int hDC);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(25)]
 		void PrintMap([MarshalAs(UnmanagedType.BStr), In] string docName, [MarshalAs(UnmanagedType.BStr), In] string outputFile, [In] bool landscapeOrientation);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(26)]

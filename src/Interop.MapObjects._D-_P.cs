@@ -176,7 +176,7 @@ namespace MapObjects
     }
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+    public delegate void _DMapEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -278,37 +278,37 @@ namespace MapObjects
     public delegate void _DMapEvents_ClickEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_BeforeLayerDrawEventHandler(short index, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+    public delegate void _DMapEvents_BeforeLayerDrawEventHandler(short index, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_BeforeTrackingLayerDrawEventHandler([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+    public delegate void _DMapEvents_BeforeTrackingLayerDrawEventHandler([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DMapEvents_DrawingCanceledEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_AfterTrackingLayerDrawEventHandler([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+    public delegate void _DMapEvents_AfterTrackingLayerDrawEventHandler([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_AfterLayerDrawEventHandler(short index, bool canceled, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+    public delegate void _DMapEvents_AfterLayerDrawEventHandler(short index, bool canceled, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+    public delegate void _DMapEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DMapEvents_DblClickEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+    public delegate void _DMapEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DMapEvents_DrawErrorEventHandler(short index);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_DropFilesEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+    public delegate void _DMapEvents_DropFilesEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DMapEvents_DragFilesEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y, short state, ref bool dropValid);
+    public delegate void _DMapEvents_DragFilesEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y, short state, ref bool dropValid);
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -317,28 +317,28 @@ namespace MapObjects
     {
         [System.Runtime.InteropServices.DispIdAttribute(-605)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void MouseDown(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+        void MouseDown(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
         [System.Runtime.InteropServices.DispIdAttribute(-607)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void MouseUp(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+        void MouseUp(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
         [System.Runtime.InteropServices.DispIdAttribute(-606)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+        void MouseMove(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DrawingCanceled();
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void BeforeLayerDraw(short index, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+        void BeforeLayerDraw(short index, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AfterLayerDraw(short index, bool canceled, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+        void AfterLayerDraw(short index, bool canceled, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AfterTrackingLayerDraw([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+        void AfterTrackingLayerDraw([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void BeforeTrackingLayerDraw([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC);
+        void BeforeTrackingLayerDraw([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hDC);
         [System.Runtime.InteropServices.DispIdAttribute(-600)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Click();
@@ -347,10 +347,10 @@ namespace MapObjects
         void DblClick();
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DropFiles([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y);
+        void DropFiles([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DragFiles([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int y, short state, ref bool dropValid);
+        void DragFiles([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object fileNames, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y, short state, ref bool dropValid);
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DrawError(short index);
