@@ -1,10 +1,6 @@
-using System;
-using System.Drawing;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
-using System.Security;
 namespace MapObjects
 {
 	[Guid("E691472D-0E1C-11CF-8D83-0800096E6491"), ClassInterface(ClassInterfaceType.None), DefaultMember("_Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]

@@ -2,7 +2,6 @@
 
 namespace MapObjects
 {
-    using System.Runtime.InteropServices;
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -1,8 +1,5 @@
-using System;
-using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 namespace MapObjects
 {
 	[ClassInterface(ClassInterfaceType.None), Guid("8CD90DF9-FE97-11CE-8D7B-0800096E6491"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
